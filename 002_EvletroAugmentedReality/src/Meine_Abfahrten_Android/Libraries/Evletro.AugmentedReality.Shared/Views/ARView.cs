@@ -1,0 +1,4 @@
+namespace Evletro.AugmentedReality.Views
+{
+    public enum ViewOrientation {Portrait, Clockwise90Degrees, Clockwise270Degrees, Clockwise180Degrees}
+}
