@@ -739,7 +739,7 @@ namespace DE.Evveria.Gardano.Android.Lib.Config {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='de.evveria.gardano.android.lib.config']/class[@name='ExternalConnector']/constructor[@name='ExternalConnector' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ExternalConnector () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ExternalConnector () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
