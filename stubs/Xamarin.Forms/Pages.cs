@@ -31,6 +31,20 @@ namespace Xamarin.Forms
 
         public string Title { get; set; }
 
+        protected virtual void OnAppearing()
+        {
+        }
+
+        protected virtual void OnDisappearing()
+        {
+        }
+
+        /// <summary>The platform's word that the page came on screen.</summary>
+        public void SendAppearing() => OnAppearing();
+
+        /// <summary>The platform's word that the page left the screen.</summary>
+        public void SendDisappearing() => OnDisappearing();
+
         public Task DisplayAlert(string title, string message, string cancel) => DisplayAlert(title, message, null, cancel);
 
         public Task<bool> DisplayAlert(string title, string message, string accept, string cancel)
@@ -49,6 +63,33 @@ namespace Xamarin.Forms
 
     public class NavigationPage : Page
     {
+        readonly List<Page> stack = new List<Page>();
+
+        public NavigationPage(Page root) { stack.Add(root); }
+
+        public IReadOnlyList<Page> NavigationStack => stack;
+
+        public Page CurrentPage => stack[stack.Count - 1];
+
+        public Task PushAsync(Page page)
+        {
+            CurrentPage.SendDisappearing();
+            stack.Add(page);
+            page.SendAppearing();
+            return Task.CompletedTask;
+        }
+
+        public Task<Page> PopAsync()
+        {
+            var page = CurrentPage;
+            if (stack.Count == 1)
+                return Task.FromResult<Page>(null);
+            stack.Remove(page);
+            page.SendDisappearing();
+            CurrentPage.SendAppearing();
+            return Task.FromResult(page);
+        }
+
         public static readonly BindableProperty HasNavigationBarProperty = BindableProperty.CreateAttached("HasNavigationBar", typeof(bool), typeof(NavigationPage), true);
 
         public static void SetHasNavigationBar(BindableObject page, bool value) => page.SetValue(HasNavigationBarProperty, value);
@@ -67,5 +108,28 @@ namespace Xamarin.Forms
         public Page MainPage { get; set; }
 
         public ResourceDictionary Resources { get; set; } = new ResourceDictionary();
+
+        protected virtual void OnStart()
+        {
+        }
+
+        protected virtual void OnSleep()
+        {
+        }
+
+        protected virtual void OnResume()
+        {
+        }
+
+        /// <summary>The platform's start of the application: its main page comes on screen.</summary>
+        public void SendStart()
+        {
+            OnStart();
+            (MainPage is NavigationPage navigation ? navigation.CurrentPage : MainPage)?.SendAppearing();
+        }
+
+        public void SendSleep() => OnSleep();
+
+        public void SendResume() => OnResume();
     }
 }

@@ -13,8 +13,14 @@ namespace Xamarin.Forms
 
         public static string RuntimePlatform { get; set; } = Android;
 
-        /// <summary>The host runs one thread of UI work: the action runs at once.</summary>
-        public static void BeginInvokeOnMainThread(Action action) => action();
+        static readonly object mainThread = new object();
+
+        /// <summary>The host's UI work runs one action at a time: the action runs at once, after the one running.</summary>
+        public static void BeginInvokeOnMainThread(Action action)
+        {
+            lock (mainThread)
+                action();
+        }
     }
 
     public static class MessagingCenter

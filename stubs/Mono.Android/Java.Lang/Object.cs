@@ -10,6 +10,12 @@ namespace Java.Lang
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
 
+        /// <summary>A managed subclass (a callable wrapper): its Java object is made for the managed type.</summary>
+        public unsafe Object()
+        {
+            SetHandle(JniPeerMembers.InstanceMethods.StartCreateInstance("()V", GetType(), null).Handle, JniHandleOwnership.TransferLocalRef);
+        }
+
         protected Object(IntPtr handle, JniHandleOwnership transfer)
         {
             if (handle != IntPtr.Zero)

@@ -18,6 +18,10 @@ namespace Com.Evletro.Common.Util
         public string[] Ticket_List { get; set; }
         public string[] Ticket_List_For_Via { get; set; }
         public bool Ticket_List_ShowZones { get; set; }
+        public int[] AugmentedReality_CoordRequestRadiusArray { get; set; }
+
+        /// <summary>The EFA server's address, ending in a slash.</summary>
+        public string EfaBaseUrl { get; set; }
 
         [JsonIgnore]
         public ITicketingManager TicketingManager { get; set; }

@@ -248,7 +248,7 @@ namespace Evletro.AugmentedReality.PageControllers
                         Matrix4x4 attitude = Matrix4x4.CreateFromQuaternion(Quaternion.Inverse(orientation));
                         if (Device.RuntimePlatform == Device.Android)
                         {
-                            double headingFromAttitude = MathHelper.RadianToDegree(Math.Atan2(_arView.Attitude.M21, _arView.Attitude.M11));
+                            double headingFromAttitude = MathHelper.RadianToDegree(Math.Atan2(attitude.M21, attitude.M11));
                             headingFromAttitude = (360 - headingFromAttitude) % 360;
                             _arView.CompassHeading = headingFromAttitude;
                         }

@@ -8,6 +8,8 @@ namespace Com.Evletro.Common.Efa.Basic
         public const string MODE_CAR = "car";
 
         public string Mode { get; set; }
+        public string Origin { get; set; }
+        public string Destination { get; set; }
 
         public bool IsIndividualTransport => Mode == MODE_FOOTPATH || Mode == MODE_BICYCLE || Mode == MODE_CAR;
     }

@@ -1,0 +1,4 @@
+namespace Com.Evletro.Common.Util.Location
+{
+    public enum EvletroDesiredAccuracy { LOW, MEDIUM, HIGH }
+}

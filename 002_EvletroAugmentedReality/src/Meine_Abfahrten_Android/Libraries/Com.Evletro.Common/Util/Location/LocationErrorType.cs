@@ -1,0 +1,4 @@
+namespace Com.Evletro.Common.Util.Location
+{
+    public enum LocationErrorType { UNKNOWN, PERMISSION_DENIED, DISABLED }
+}
