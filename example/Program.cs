@@ -34,8 +34,11 @@ static class Program
             case "fenvonor":
                 FenvoNor(args.Length > 1 ? File.OpenText(args[1]) : Console.In);
                 return 0;
+            case "lorbeno":
+                LorbeNo(args.Length > 1 ? File.OpenText(args[1]) : Console.In);
+                return 0;
             default:
-                Console.Error.WriteLine("usage: dotnet run --project example -- binding | fenvonor [events]");
+                Console.Error.WriteLine("usage: dotnet run --project example -- binding | fenvonor [events] | lorbeno [events]");
                 return 2;
         }
     }
@@ -76,6 +79,28 @@ static class Program
             Device.BeginInvokeOnMainThread(() => Handle(word[0], rest, activity, navigation));
             Thread.Sleep(700);
             Show(line, navigation);
+        }
+    }
+
+    // LorbeNo: the Quamelio web view as the platform draws it; the host event is "link <url>", a link clicked in it.
+    static void LorbeNo(TextReader events)
+    {
+        AndroidHost.Launch<LorbeNo.MainActivity>();
+        var webView = (Quamelio.Views.QuamelioWebView)((ContentPage)Xamarin.Forms.Application.Current.MainPage).Content;
+        var control = ((Xamarin.Forms.Platform.Android.WebViewRenderer)Xamarin.Forms.Platform.Android.Platform.GetRenderer(webView)).Control;
+        var navigated = new List<string>();
+        webView.Navigated += (sender, e) => navigated.Add(e.Url);
+        for (string line = "start"; line != null; line = events.ReadLine()?.Trim()) {
+            if (line.Length == 0 || line.StartsWith("#"))
+                continue;
+            if (line.StartsWith("link "))
+                control.SendLinkClicked(line.Substring(5));
+            else if (line != "start")
+                Console.WriteLine($"(unknown event: {line})");
+            Console.WriteLine($"== {line}");
+            Console.WriteLine($"web view: {control.Url} (JavaScript {(control.Settings.JavaScriptEnabled ? "on" : "off")})");
+            Console.WriteLine($"  Navigated: {string.Join(", ", navigated)}");
+            Console.WriteLine($"  opened outside: {string.Join(", ", AndroidHost.StartedActivities.Select(i => i.Data))}");
         }
     }
 

@@ -18,6 +18,7 @@ namespace FrontEnd.Tests
         public void BuyingATicketStartsTheGardanoShopWithTheTicketAndTripAndTheShopAnswersUnpaid()
         {
             using var phone = new Phone();
+            Screen.Configure();
             var trip = Screen.Trip(Screen.Ticket("EinzelTicket", key: "VRR-EZ-A"));
             trip.Legs[0].Origin = "Essen Hbf";
             trip.Legs[0].Destination = "Bochum Hbf";

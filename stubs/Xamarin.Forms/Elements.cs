@@ -167,3 +167,45 @@ namespace Xamarin.Forms
         public ImageSource Source { get; set; }
     }
 }
+
+namespace Xamarin.Forms
+{
+    public abstract class WebViewSource
+    {
+    }
+
+    public sealed class UrlWebViewSource : WebViewSource
+    {
+        public string Url { get; set; }
+    }
+
+    public enum WebNavigationEvent { Back = 1, Forward, NewPage, Refresh }
+
+    public enum WebNavigationResult { Success = 1, Cancel, Timeout, Failure }
+
+    public class WebNavigatedEventArgs : System.EventArgs
+    {
+        public WebNavigatedEventArgs(WebNavigationEvent navigationEvent, WebViewSource source, string url, WebNavigationResult result)
+        {
+            NavigationEvent = navigationEvent;
+            Source = source;
+            Url = url;
+            Result = result;
+        }
+
+        public WebNavigationEvent NavigationEvent { get; }
+        public WebViewSource Source { get; }
+        public string Url { get; }
+        public WebNavigationResult Result { get; }
+    }
+
+    public class WebView : View
+    {
+        public WebViewSource Source { get; set; }
+
+        public event System.EventHandler<WebNavigatedEventArgs> Navigated;
+
+        /// <summary>The platform's word that the view went to a page.</summary>
+        public void SendNavigated(WebNavigatedEventArgs args) => Navigated?.Invoke(this, args);
+    }
+}

@@ -13,6 +13,11 @@ namespace Xamarin.Forms
 
         public static string RuntimePlatform { get; set; } = Android;
 
+        /// <summary>How the platform opens an address outside the app; set by Forms.Init.</summary>
+        public static Action<Uri> PlatformOpenUri { get; set; }
+
+        public static void OpenUri(Uri uri) => PlatformOpenUri?.Invoke(uri);
+
         static readonly object mainThread = new object();
 
         /// <summary>The host's UI work runs one action at a time: the action runs at once, after the one running.</summary>

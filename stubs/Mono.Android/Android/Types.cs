@@ -26,6 +26,8 @@ namespace Android.Content
     /// <summary>An intent to start an activity; the host keeps the started ones with their extras.</summary>
     public class Intent
     {
+        public const string ActionView = "android.intent.action.VIEW";
+
         public Intent(string action, Android.Net.Uri uri = null)
         {
             Action = action;
@@ -177,6 +179,8 @@ namespace Android.Views
     [Register("android/view/View", DoNotGenerateAcw = true)]
     public class View : Java.Lang.Object
     {
+        protected View() { }
+
         protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public interface IOnClickListener : IJavaObject { }
