@@ -96,8 +96,6 @@ namespace Xamarin.Essentials
     /// <summary>The device's side: what its sensors read and what its location service answers.</summary>
     public static class DeviceHost
     {
-        public static void Heading(double degrees) => Compass.Send(degrees);
-
         public static void Orientation(System.Numerics.Quaternion orientation) => OrientationSensor.Send(orientation);
 
         public static void Rotation(DisplayRotation rotation) => DeviceDisplay.Send(rotation);

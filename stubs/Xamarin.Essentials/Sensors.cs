@@ -20,20 +20,17 @@ namespace Xamarin.Essentials
         public CompassData Reading { get; }
     }
 
+    /// <summary>The compass, which the apps read on iOS only: on this Android host it gives no readings.</summary>
     public static class Compass
     {
-        public static bool IsMonitoring { get; private set; }
-
         public static event EventHandler<CompassChangedEventArgs> ReadingChanged;
 
-        public static void Start(SensorSpeed sensorSpeed) => IsMonitoring = true;
-
-        public static void Stop() => IsMonitoring = false;
-
-        internal static void Send(double heading)
+        public static void Start(SensorSpeed sensorSpeed)
         {
-            if (IsMonitoring)
-                ReadingChanged?.Invoke(null, new CompassChangedEventArgs(new CompassData(heading)));
+        }
+
+        public static void Stop()
+        {
         }
     }
 
@@ -86,15 +83,10 @@ namespace Xamarin.Essentials
 
     public static class DeviceDisplay
     {
-        public static DisplayInfo MainDisplayInfo { get; private set; } = new DisplayInfo(DisplayRotation.Rotation0);
-
         public static event EventHandler<DisplayInfoChangedEventArgs> MainDisplayInfoChanged;
 
         internal static void Send(DisplayRotation rotation)
-        {
-            MainDisplayInfo = new DisplayInfo(rotation);
-            MainDisplayInfoChanged?.Invoke(null, new DisplayInfoChangedEventArgs(MainDisplayInfo));
-        }
+            => MainDisplayInfoChanged?.Invoke(null, new DisplayInfoChangedEventArgs(new DisplayInfo(rotation)));
     }
 }
 

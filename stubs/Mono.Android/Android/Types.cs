@@ -41,8 +41,6 @@ namespace Android.Content
         public Type Component { get; }
         public Dictionary<string, object> Extras { get; } = new Dictionary<string, object>();
 
-        public Intent PutExtra(string name, string value) { Extras[name] = value; return this; }
-
         public Intent PutExtra(string name, Java.IO.ISerializable value) { Extras[name] = value; return this; }
     }
 }

@@ -134,7 +134,7 @@ namespace Java.Interop
         }
 
         internal static object Default(string type) => type[0] switch {
-            'Z' => false, 'I' => 0, 'J' => 0L, 'D' => 0.0, 'F' => 0f, _ => null,
+            'Z' => false, 'I' => 0, 'J' => 0L, _ => null,
         };
 
         static unsafe object[] ReadArguments(string sig, JniArgumentValue* args)
@@ -148,7 +148,7 @@ namespace Java.Interop
                     i = sig.IndexOf(';', i);
                 var arg = args[values.Count];
                 values.Add(kind switch {
-                    'Z' => arg.z, 'I' => arg.i, 'J' => arg.j, 'D' => arg.d, 'F' => arg.f,
+                    'Z' => arg.z, 'I' => arg.i, 'J' => arg.j,
                     _ => Get(arg.l),
                 });
             }

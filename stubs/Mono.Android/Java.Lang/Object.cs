@@ -66,8 +66,6 @@ namespace Java.Lang
         String(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
         {
         }
-
-        public override string ToString() => (string)JavaVM.Get(Handle);
     }
 
     [Register("java/lang/Integer", DoNotGenerateAcw = true)]

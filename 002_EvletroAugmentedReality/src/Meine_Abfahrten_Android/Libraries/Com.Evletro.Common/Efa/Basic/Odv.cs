@@ -8,7 +8,6 @@ namespace Com.Evletro.Common.Efa.Basic
         public string Id { get; set; }
         public string Name { get; set; }
         public string Type { get; set; }
-        public string DrawClass { get; set; }
         public double CoordX { get; set; }
         public double CoordY { get; set; }
         public string MapName { get; set; }

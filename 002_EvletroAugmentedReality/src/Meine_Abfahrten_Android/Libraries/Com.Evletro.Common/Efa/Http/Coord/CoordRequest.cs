@@ -39,7 +39,6 @@ namespace Com.Evletro.Common.Efa.Http.Coord
                 Id = pin.GetProperty("id").GetString(),
                 Name = pin.GetProperty("desc").GetString(),
                 Type = pin.GetProperty("type").GetString(),
-                DrawClass = pin.TryGetProperty("drawClass", out var drawClass) ? drawClass.GetString() : null,
                 CoordX = pin.GetProperty("coords")[0].GetDouble(),
                 CoordY = pin.GetProperty("coords")[1].GetDouble(),
                 MapName = pin.GetProperty("mapName").GetString(),
