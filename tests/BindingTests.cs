@@ -34,7 +34,6 @@ namespace FrontEnd.Tests
             connector.I = new[] { 1, 2 };
             connector.M = new[] { 1.5 };
             connector.A = new Hashtable { { "region", "VRR" } };
-            Q_isStatic();
 
             var java = JavaVM.ObjectOf(connector);
             Assert.Equal("Essen Hbf", java.Properties["Start"]);
@@ -54,12 +53,6 @@ namespace FrontEnd.Tests
             Assert.Equal(new[] { 1, 2 }, connector.I);
             Assert.Equal(new[] { 1.5 }, connector.M);
             Assert.Equal("VRR", connector.A["region"]);
-        }
-
-        static void Q_isStatic()
-        {
-            GARDANOExtAuskActivity.Q = "statisch";
-            Assert.Equal("statisch", GARDANOExtAuskActivity.Q);
         }
 
         [Fact]
@@ -104,6 +97,7 @@ namespace FrontEnd.Tests
             var auskunft = new GARDANOExtAuskActivity();
             auskunft.A("auskunft");
             auskunft.M = null;
+            GARDANOExtAuskActivity.Q = "statisch";
 
             var context = JavaVM.ObjectOf(splash);
             Assert.True(Received(splash, "b", "(Ljava/lang/String;)V", "Tickets werden geladen"));
@@ -118,6 +112,7 @@ namespace FrontEnd.Tests
             Assert.True(Received(hidden, "a", "(Lde/evveria/gardano/android/lib/config/ExternalConnector;)V", JavaVM.ObjectOf(connector)));
             Assert.True(Received(auskunft, "a", "(Ljava/lang/String;)V", "auskunft"));
             Assert.Null(auskunft.M);
+            Assert.Equal("statisch", GARDANOExtAuskActivity.Q);
             Assert.Equal("de/evveria/gardano/android/lib/GARDANOExtAuskActivity", JavaVM.ObjectOf(auskunft).ClassName);
         }
 
