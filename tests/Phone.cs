@@ -36,6 +36,8 @@ namespace FrontEnd.Tests
             DeviceHost.LocationOn();
             MessagingCenter.Subscribe<Xamarin.Forms.Page, AlertArguments>(this, Xamarin.Forms.Page.AlertSignalName, (page, alert) => { lock (Alerts) Alerts.Add(alert); });
             Activity = AndroidHost.Launch<MainActivity>();
+            if (cameraGranted)
+                WaitFor(() => Screen.Views(Page.Content).OfType<Com.Evletro.Common.Views.CameraView>().Any(c => c.IsRunning), "the camera");
         }
 
         public NavigationPage Navigation => (NavigationPage)Xamarin.Forms.Application.Current.MainPage;
@@ -51,11 +53,18 @@ namespace FrontEnd.Tests
             return port;
         }
 
+        /// <summary>Waits until the condition holds, read on the main thread as the platform reads the views.</summary>
         public static void WaitFor(Func<bool> condition, string what)
         {
-            for (int i = 0; i < 100 && !condition(); i++)
+            bool Holds()
+            {
+                bool holds = false;
+                Device.BeginInvokeOnMainThread(() => holds = condition());
+                return holds;
+            }
+            for (int i = 0; i < 100 && !Holds(); i++)
                 Thread.Sleep(50);
-            Assert.True(condition(), "waited in vain for " + what);
+            Assert.True(Holds(), "waited in vain for " + what);
         }
 
         public AlertArguments Alert(string message)
