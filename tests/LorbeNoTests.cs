@@ -14,6 +14,7 @@ namespace FrontEnd.Tests
         [Fact]
         public void QuamelioLinksStayInTheViewAndOtherLinksOpenOutside()
         {
+            Assert.False(System.IO.File.Exists(System.IO.Path.Combine(System.AppContext.BaseDirectory, "LorbeNo.json")));
             AndroidHost.StartedActivities.Clear();
             AndroidHost.Launch<LorbeNo.MainActivity>();
             var webView = (QuamelioWebView)((ContentPage)Xamarin.Forms.Application.Current.MainPage).Content;

@@ -17,6 +17,7 @@ namespace FrontEnd.Tests
         [Fact]
         public void BuyingATicketStartsTheGardanoShopWithTheTicketAndTripAndTheShopAnswersUnpaid()
         {
+            Assert.All(new[] { "AppConfig.json", "I18n.json" }, file => Assert.False(System.IO.File.Exists(System.IO.Path.Combine(System.AppContext.BaseDirectory, file))));
             using var phone = new Phone();
             Screen.Configure();
             var trip = Screen.Trip(Screen.Ticket("EinzelTicket", key: "VRR-EZ-A"));

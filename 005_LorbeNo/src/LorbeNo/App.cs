@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Text.Json;
 using Quamelio.Views;
 using Xamarin.Forms;
@@ -10,7 +8,7 @@ namespace LorbeNo
     {
         public App()
         {
-            var settings = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "LorbeNo.json"))).RootElement;
+            var settings = JsonDocument.Parse(typeof(App).Assembly.GetManifestResourceStream("LorbeNo.json")).RootElement;
             MainPage = new ContentPage {
                 Content = new QuamelioWebView { Source = new UrlWebViewSource { Url = settings.GetProperty("QuamelioUrl").GetString() } },
             };

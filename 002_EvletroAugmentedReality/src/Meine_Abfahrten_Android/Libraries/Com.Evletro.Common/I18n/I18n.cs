@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Text.Json;
 
 namespace Com.Evletro.Common.I18n
@@ -13,7 +11,7 @@ namespace Com.Evletro.Common.I18n
         /// <summary>The text of the key; an unknown key is its own text.</summary>
         public static string Get(string key)
         {
-            texts ??= JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "I18n.json")));
+            texts ??= JsonSerializer.Deserialize<Dictionary<string, string>>(typeof(I18n).Assembly.GetManifestResourceStream("I18n.json"));
             return texts.TryGetValue(key, out var text) ? text : key;
         }
     }

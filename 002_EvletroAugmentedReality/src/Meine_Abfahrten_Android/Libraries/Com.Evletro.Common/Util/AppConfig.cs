@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -11,7 +9,7 @@ namespace Com.Evletro.Common.Util
         static AppConfig instance;
 
         public static AppConfig Instance
-            => instance ??= JsonSerializer.Deserialize<AppConfig>(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "AppConfig.json")));
+            => instance ??= JsonSerializer.Deserialize<AppConfig>(typeof(AppConfig).Assembly.GetManifestResourceStream("AppConfig.json"));
 
         public bool TripView_ShowShoppingCartIcon { get; set; }
         public string Ticket_SingleTicketIdentifier { get; set; }
