@@ -80,9 +80,11 @@ namespace FrontEnd.Tests
         {
             var trip = Screen.Trip(Screen.Ticket("4erTicket", 10.6, "B"), Screen.Ticket("EinzelTicket", 2.9, "A"));
             var artificial = Screen.Trip(Screen.Ticket("4erTicket", 10.6, "B"), Screen.Ticket("Kurzstrecke", 1.9, "K", TicketingCustomizer.ARTIFICIAL_SINGEL_TICKET_KEY));
+            var unnamed = Screen.Trip(Screen.Ticket(null, 1.9, "K"), Screen.Ticket("EinzelTicket", 2.9, "A"));
 
             Assert.Equal("A 2,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(trip, null))[0]);
             Assert.Equal("K 1,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(artificial, null))[0]);
+            Assert.Equal("A 2,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(unnamed, null))[0]);
             Screen.Configure(singleTicket: "Gibt es nicht");
             Assert.Equal("B 10,60 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(trip, null))[0]);
             Screen.Configure(singleTicket: null);

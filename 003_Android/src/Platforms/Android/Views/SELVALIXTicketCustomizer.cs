@@ -131,7 +131,7 @@ namespace FenvoNor.Views
             {
                 foreach (Ticket ticket in trip.Tickets)
                 {
-                    if (ticket.Name.Equals(AppConfig.Instance.Ticket_SingleTicketIdentifier) || ticket.Key.Equals(ARTIFICIAL_SINGEL_TICKET_KEY))
+                    if (AppConfig.Instance.Ticket_SingleTicketIdentifier.Equals(ticket.Name) || ARTIFICIAL_SINGEL_TICKET_KEY.Equals(ticket.Key))
                     {
                         ticketToDisplay = ticket;
                         break;
