@@ -76,6 +76,13 @@ namespace FrontEnd.Tests
             Assert.Equal(0.5, parking.ScreenY, 3);
             DeviceHost.Orientation(Phone.Upright(20));
             Assert.False(parking.IsVisible);
+            for (int step = 1; step <= 40; step++)
+                DeviceHost.Orientation(Phone.Upright(20 + step * 0.05));
+            Assert.InRange(phone.ARView.CompassHeading, 21.7, 22.01);
+            var debug = new EvletroCommand("OrientationDebug");
+            debug.SetParameter(EvletroCommandParameter.MESSAGE, "heading 22");
+            parking.ViewModelListener.OnCommandTriggered(parking, debug);
+            Assert.Contains("heading 22", Screen.Texts(phone.Page.Content));
 
             DeviceHost.Rotation(DisplayRotation.Rotation90);
             Assert.Equal(ViewOrientation.Clockwise270Degrees, phone.ARView.Orientation);
@@ -169,6 +176,20 @@ namespace FrontEnd.Tests
             phone.Alert("Die App darf deine Position nicht bestimmen.").SetResult(true);
             Phone.WaitFor(() => AndroidHost.StartedActivities.Count == 1, "the app's settings");
             Assert.Equal("android.settings.APPLICATION_DETAILS_SETTINGS", AndroidHost.StartedActivities[0].Action);
+        }
+
+        [Fact]
+        public void AnAnswerWithoutDeparturesShowsTheError()
+        {
+            int port = Phone.FreePort();
+            using var server = new System.Net.HttpListener { Prefixes = { $"http://127.0.0.1:{port}/" } };
+            server.Start();
+            Com.Evletro.Common.Util.AppConfig.Instance.EfaBaseUrl = $"http://127.0.0.1:{port}/efa/";
+            var view = new BottomDepartureContentView(new Odv { Id = "de:05113:9289" });
+            var context = server.GetContext();
+            context.Response.OutputStream.Write("{}"u8);
+            context.Response.Close();
+            Phone.WaitFor(() => Screen.Texts(view).Contains("Die Abfahrten konnten nicht geladen werden."), "the error");
         }
 
         [Fact]

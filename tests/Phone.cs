@@ -44,7 +44,7 @@ namespace FrontEnd.Tests
         public EvletroAROdvPage Page => (EvletroAROdvPage)Navigation.NavigationStack[0];
         public ARView ARView => Screen.Views(Page.Content).OfType<ARView>().Single();
 
-        static int FreePort()
+        public static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

@@ -143,6 +143,15 @@ namespace Evletro.AugmentedReality.Pages
             _locationInfoLabel.SetValue(LabelEffect.OutlineColorProperty, Color.Black);
             _rootLayout.Children.Add(_locationInfoLabel);
 
+            _orientationDebugLabel = new Label
+            {
+                HorizontalOptions = LayoutOptions.Center,
+                VerticalOptions = LayoutOptions.EndAndExpand,
+                Style = Application.Current.Resources["LabelSmallStyle"] as Style,
+                TextColor = Color.White
+            };
+            _rootLayout.Children.Add(_orientationDebugLabel);
+
             _arView = new ARView
             {
                 HorizontalOptions = LayoutOptions.FillAndExpand,

@@ -29,7 +29,7 @@ namespace Com.Evletro.Common.Http
                 try {
                     using var response = JsonDocument.Parse(await client.GetStringAsync(Url));
                     Parse(response.RootElement);
-                } catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException) {
+                } catch (Exception) {
                     IsActive = false;
                     listener.OnAborted(this);
                     return;

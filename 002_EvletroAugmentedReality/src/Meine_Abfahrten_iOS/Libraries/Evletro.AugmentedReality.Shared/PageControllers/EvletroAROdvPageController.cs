@@ -167,8 +167,8 @@ namespace Evletro.AugmentedReality.PageControllers
             if (_lastCompassHeading == Double.MaxValue || Math.Abs(_lastCompassHeading - heading) > THRESHOLD_COMPASS)
             {
                 _arView.CompassHeading = heading;
+                _lastCompassHeading = heading;
             }
-            _lastCompassHeading = heading;
         }
 
         private void StartLocation()
@@ -255,8 +255,8 @@ namespace Evletro.AugmentedReality.PageControllers
                         _arView.Attitude = attitude;
                     }, false
                 );
+                _lastOrientationSensorReading = orientation;
             }
-            _lastOrientationSensorReading = orientation;
         }
 
         private void StopLocation()
