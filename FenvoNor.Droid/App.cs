@@ -5,7 +5,7 @@ using Com.Evletro.Common.Util;
 using Com.Evletro.Common.Util.Location;
 using Com.Evletro.Companion.ViewModels.Departures;
 using Evletro.AugmentedReality.Pages;
-using Evletro.Companion.Efa.Views.Tickets;
+using Com.Evletro.Companion.Efa.Views.Tickets;
 using FenvoNor.Droid;
 using FenvoNor.ViewModels;
 using FenvoNor.Views;

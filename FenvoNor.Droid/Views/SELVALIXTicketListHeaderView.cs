@@ -5,7 +5,7 @@ using Com.Evletro.Common.Util.Helpers;
 using Xamarin.Forms;
 using Com.Evletro.Common.I18n;
 using Com.Evletro.Common.Views;
-using Evletro.Companion.Efa.Views.Tickets;
+using Com.Evletro.Companion.Efa.Views.Tickets;
 using Com.Evletro.Common.Efa.Basic;
 
 namespace FenvoNor.Views

@@ -470,11 +470,11 @@ namespace Evletro.AugmentedReality.PageControllers
             }
             else if (odv.IsParkObj())
             {
-                content = new Evletro.Companion.Efa.Views.Point.BottomParkObjContentView(odv);
+                content = new BottomParkObjContentView(odv);
             }
             else if (odv.IsModeSharer())
             {
-                content = Evletro.Companion.Efa.Views.Point.BottomModeSharerContentView.CreateInstance(odv);
+                content = BottomModeSharerContentView.CreateInstance(odv);
             }
             BottomViewParameters viewParameters = new BottomViewParameters()
             {
@@ -495,7 +495,7 @@ namespace Evletro.AugmentedReality.PageControllers
                 showBottomsheetCmd.SetParameter(EvletroCommandParameter.VIEW, null);
                 ControllerListener?.OnCommandTriggered(this, showBottomsheetCmd);
             });
-            return new Evletro.Companion.Efa.Views.Point.OdvMapDetailView(odv, onBackCommand);
+            return new OdvMapDetailView(odv, onBackCommand);
         }
 
         #endregion

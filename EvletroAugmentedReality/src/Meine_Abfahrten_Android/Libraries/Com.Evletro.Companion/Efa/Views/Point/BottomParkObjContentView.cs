@@ -1,7 +1,7 @@
 using Com.Evletro.Common.Efa.Basic;
 using Xamarin.Forms;
 
-namespace Evletro.Companion.Efa.Views.Point
+namespace Com.Evletro.Companion.Efa.Views.Point
 {
     /// <summary>A parking object's free places.</summary>
     public class BottomParkObjContentView : StackLayout

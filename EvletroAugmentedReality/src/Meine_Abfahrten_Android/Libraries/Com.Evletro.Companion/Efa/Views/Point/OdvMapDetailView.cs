@@ -1,7 +1,7 @@
 using Com.Evletro.Common.Efa.Basic;
 using Xamarin.Forms;
 
-namespace Evletro.Companion.Efa.Views.Point
+namespace Com.Evletro.Companion.Efa.Views.Point
 {
     /// <summary>The head of a point's bottom sheet: a back button and the point's name.</summary>
     public class OdvMapDetailView : StackLayout

@@ -1,7 +1,7 @@
 using Com.Evletro.Common.Efa.Basic;
 using Xamarin.Forms;
 
-namespace Evletro.Companion.Efa.Views.Tickets
+namespace Com.Evletro.Companion.Efa.Views.Tickets
 {
     /// <summary>The head of a trip's ticket list; the app registers its own.</summary>
     public abstract class TicketListHeaderView : StackLayout

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Com.Evletro.Common.Efa.Basic;
 using Com.Evletro.Common.Util;
-using Evletro.Companion.Efa.Views.Tickets;
 using Xamarin.Forms;
 
 namespace Com.Evletro.Companion.Efa.Views.Tickets
