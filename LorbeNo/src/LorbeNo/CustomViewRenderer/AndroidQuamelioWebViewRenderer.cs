@@ -17,8 +17,6 @@ namespace LorbeNo.CustomViewRenderer
 {
     public class AndroidQuamelioWebViewRenderer : WebViewRenderer
     {
-        private Xamarin.Forms.WebView _webView;
-
         public AndroidQuamelioWebViewRenderer(Context context) : base(context)
         {
         }
@@ -46,11 +44,9 @@ namespace LorbeNo.CustomViewRenderer
             // For Android API Level < 24
             public override bool ShouldOverrideUrlLoading(Android.Webkit.WebView view, string url)
             {
-                WebNavigationResult result = WebNavigationResult.Success;
                 if (url.Contains("quamelio") && !url.Contains("datenschutz") && !url.Contains("quamelio.de/tr"))
                 {
-                    var match = new WebNavigatedEventArgs(WebNavigationEvent.NewPage, new UrlWebViewSource { Url = url }, url, result);
-                    webview.SendNavigated(match);
+                    webview.SendNavigated(new WebNavigatedEventArgs(WebNavigationEvent.NewPage, new UrlWebViewSource { Url = url }, url, WebNavigationResult.Success));
                     return base.ShouldOverrideUrlLoading(view, url);
                 }
                 else
