@@ -79,7 +79,7 @@ namespace FrontEnd.Tests
         public void DetailShowsTheSingleTicketElseTheArtificialOneElseTheMostImportant()
         {
             var trip = Screen.Trip(Screen.Ticket("4erTicket", 10.6, "B"), Screen.Ticket("EinzelTicket", 2.9, "A"));
-            var artificial = Screen.Trip(Screen.Ticket("4erTicket", 10.6, "B"), Screen.Ticket("Kurzstrecke", 1.9, "K", TicketingCustomizer.ARTIFICIAL_SINGEL_TICKET_KEY));
+            var artificial = Screen.Trip(Screen.Ticket("4erTicket", 10.6, "B"), Screen.Ticket("Kurzstrecke", 1.9, "K", TicketingCustomizer.ARTIFICIAL_SINGLE_TICKET_KEY));
             var unnamed = Screen.Trip(Screen.Ticket(null, 1.9, "K"), Screen.Ticket("EinzelTicket", 2.9, "A"));
 
             Assert.Equal("A 2,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(trip, null))[0]);

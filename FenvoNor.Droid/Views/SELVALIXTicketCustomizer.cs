@@ -131,7 +131,7 @@ namespace FenvoNor.Views
             {
                 foreach (Ticket ticket in trip.Tickets)
                 {
-                    if (AppConfig.Instance.Ticket_SingleTicketIdentifier.Equals(ticket.Name) || ARTIFICIAL_SINGEL_TICKET_KEY.Equals(ticket.Key))
+                    if (AppConfig.Instance.Ticket_SingleTicketIdentifier.Equals(ticket.Name) || ARTIFICIAL_SINGLE_TICKET_KEY.Equals(ticket.Key))
                     {
                         ticketToDisplay = ticket;
                         break;

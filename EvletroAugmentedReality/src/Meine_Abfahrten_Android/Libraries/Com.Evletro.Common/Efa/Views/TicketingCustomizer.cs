@@ -9,7 +9,7 @@ namespace Com.Evletro.Common.Efa.Views
     public class TicketingCustomizer
     {
         /// <summary>Key of the single ticket that the app adds to a trip itself.</summary>
-        public const string ARTIFICIAL_SINGEL_TICKET_KEY = "ARTIFICIAL_SINGLE_TICKET";
+        public const string ARTIFICIAL_SINGLE_TICKET_KEY = "ARTIFICIAL_SINGLE_TICKET";
 
         public virtual Layout<View> GetTicketInfoForTripOverview(Trip trip, ICommand ticketButtonClickedCommand) => null;
 
