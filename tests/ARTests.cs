@@ -3,7 +3,9 @@ using System.Linq;
 using Android.App;
 using Com.Evletro.Common.Commands;
 using Com.Evletro.Common.Efa.Basic;
+using Com.Evletro.Common.Efa.Http.Coord;
 using Com.Evletro.Common.Page;
+using Com.Evletro.Common.Util.Basic;
 using Com.Evletro.Common.Views;
 using Com.Evletro.Companion.Efa.Views.Point;
 using Evletro.AugmentedReality.PageControllers;
@@ -136,6 +138,35 @@ namespace FrontEnd.Tests
             Assert.Equal("aalto_theater.jpg", ((FileImageSource)Screen.Views(shown[0].Content).OfType<Image>().Single().Source).File);
             Assert.Null(shown[1].Content);
             Assert.Equal(CustomSwipeGrid.AnchorPointPosition.MIDDLE, shown[1].Position);
+        }
+
+        [Fact]
+        public void AnAnswerPlacedAfterTheNextRequestStartedShowsItsOwnPointsAndEndsItsRequest()
+        {
+            new FenvoNor.App();
+            var arView = new ARView();
+            var controller = new EvletroAROdvPageController(arView);
+            int port = Phone.FreePort();
+            using var efa = new EfaServer.Server(port);
+            Com.Evletro.Common.Util.AppConfig.Instance.EfaBaseUrl = $"http://127.0.0.1:{port}/efa/";
+            using var taken = new System.Threading.ManualResetEventSlim();
+            using var held = new System.Threading.ManualResetEventSlim();
+            System.Threading.Tasks.Task.Run(() => Device.BeginInvokeOnMainThread(() => { taken.Set(); held.Wait(); }));
+            taken.Wait();
+
+            controller.StartCoordRequest(new Point(7.01335, 51.45143));
+            while (efa.Requests.IsEmpty)
+                System.Threading.Thread.Sleep(10);
+            System.Threading.Thread.Sleep(500);
+            Com.Evletro.Common.Util.AppConfig.Instance.EfaBaseUrl = $"http://127.0.0.1:{Phone.FreePort()}/efa/";
+            controller.StartCoordRequest(new Point(7.01335, 51.45260));
+            held.Set();
+            Phone.WaitFor(() => arView.ViewModels.Count == 3, "the points of the first answer");
+
+            Com.Evletro.Common.Util.AppConfig.Instance.EfaBaseUrl = $"http://127.0.0.1:{port}/efa/";
+            var request = new CoordRequest(new Point(7.01335, 51.45143), "WGS84[DD.ddddd]", 250, controller);
+            request.Start();
+            Phone.WaitFor(() => request.FoundMatches != null && !request.IsActive, "the request's end");
         }
 
         sealed class Listener : PageControllerListener

@@ -35,6 +35,7 @@ namespace Com.Evletro.Common.Http
                     return;
                 }
                 listener.OnResponseReceived(this);
+                IsActive = false;
             });
         }
     }

@@ -360,17 +360,18 @@ namespace Evletro.AugmentedReality.PageControllers
                     _stopRadiusArray = null;
                     if (foundMatchesCount > 0)
                     {
+                        List<Odv> foundMatches = _coordRequest.FoundMatches;
                         MainThreadHelper.CheckedInvokeOnMainThread(() =>
                         {
                             List<Odv> odvsForRemove = new List<Odv>();
                             foreach (Odv odv in _itemsByOdv.Keys)
                             {
-                                if (!_coordRequest.FoundMatches.Contains(odv))
+                                if (!foundMatches.Contains(odv))
                                 {
                                     odvsForRemove.Add(odv);
                                 }
                             }
-                            foreach (Odv newOdv in _coordRequest.FoundMatches)
+                            foreach (Odv newOdv in foundMatches)
                             {
                                 odvsForRemove.Remove(newOdv);
                                 if (_itemsByOdv.ContainsKey(newOdv))
