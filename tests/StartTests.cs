@@ -63,6 +63,15 @@ namespace FrontEnd.Tests
             AndroidHost.Resume(phone.Activity);
             Assert.True(OrientationSensor.IsMonitoring);
             Phone.WaitFor(() => Camera(phone)?.IsRunning == true, "the camera again");
+            var camera = Camera(phone);
+            AndroidHost.Stop(phone.Activity);
+            AndroidHost.Resume(phone.Activity);
+            Phone.WaitFor(() => Camera(phone) != camera, "the new camera view");
+            AndroidHost.Stop(phone.Activity);
+            System.Threading.Thread.Sleep(700);
+            Assert.False(Camera(phone).IsRunning);
+            AndroidHost.Resume(phone.Activity);
+            Phone.WaitFor(() => Camera(phone)?.IsRunning == true, "the camera after a short resume");
 
             phone.Navigation.PushAsync(new SELVALIXTripTicketListPage(Screen.Trip()));
             Assert.False(OrientationSensor.IsMonitoring);

@@ -9,6 +9,7 @@ using Evletro.AugmentedReality.PageControllers;
 using Evletro.AugmentedReality.Views;
 using System;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using static Com.Evletro.Common.Util.MainThreadHelper;
@@ -24,6 +25,7 @@ namespace Evletro.AugmentedReality.Pages
         private Label _locationInfoLabel;
         private Label _orientationDebugLabel;
         private Grid _rootLayout;
+        private CancellationTokenSource _cameraStartCancellation;
 
         public EvletroAROdvPage()
         {
@@ -87,6 +89,7 @@ namespace Evletro.AugmentedReality.Pages
             {
                 _cameraView.StopCamera();
             }
+            _cameraStartCancellation?.Cancel();
 
             _pageController.Pause();
         }
@@ -103,6 +106,7 @@ namespace Evletro.AugmentedReality.Pages
                 {
                     _cameraView.StopCamera();
                 }
+                _cameraStartCancellation?.Cancel();
 
                 _pageController.Pause();
             });
@@ -165,6 +169,7 @@ namespace Evletro.AugmentedReality.Pages
 
         private void AddCameraView()
         {
+            var cameraStartCancellation = _cameraStartCancellation = new CancellationTokenSource();
             Task.Run(async () =>
             {
                 var res = await DependencyService.Get<IPermissionManager>(DependencyFetchTarget.NewInstance).CheckAndAskForPermission(new EvletroPermission("android.permission.CAMERA","Camera","Camera",""));
@@ -188,7 +193,13 @@ namespace Evletro.AugmentedReality.Pages
                         {
                             await Task.Delay(500);
 
-                            _cameraView.StartCamera();
+                            InvokeOnMainThread(() =>
+                            {
+                                if (!cameraStartCancellation.IsCancellationRequested)
+                                {
+                                    _cameraView.StartCamera();
+                                }
+                            });
                         });
                     });
                 }
