@@ -285,9 +285,10 @@ namespace Evletro.AugmentedReality.PageControllers
 
         private void StopOrientationSensor()
         {
+            OrientationSensor.ReadingChanged -= OrientationSensor_ReadingChanged;
+            DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplay_MainDisplayInfoChanged;
             if (OrientationSensor.IsMonitoring)
             {
-                OrientationSensor.ReadingChanged -= OrientationSensor_ReadingChanged;
                 try
                 {
                     OrientationSensor.Stop();
@@ -295,7 +296,6 @@ namespace Evletro.AugmentedReality.PageControllers
                 catch
                 {
                 }
-                DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplay_MainDisplayInfoChanged;
             }
         }
 
