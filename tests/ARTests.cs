@@ -90,6 +90,12 @@ namespace FrontEnd.Tests
             Assert.Equal(ViewOrientation.Clockwise270Degrees, phone.ARView.Orientation);
             DeviceHost.Rotation(DisplayRotation.Rotation0);
             Assert.Equal(ViewOrientation.Portrait, phone.ARView.Orientation);
+            DeviceHost.Orientation(System.Numerics.Quaternion.Concatenate(System.Numerics.Quaternion.CreateFromAxisAngle(System.Numerics.Vector3.UnitX, 0.2f), Phone.Upright(200)));
+            var (x, y) = (parking.ScreenX, parking.ScreenY);
+            Assert.InRange(y, 0.6, 0.7);
+            DeviceHost.Rotation(DisplayRotation.Rotation180);
+            Assert.Equal(1 - x, parking.ScreenX, 3);
+            Assert.Equal(1 - y, parking.ScreenY, 3);
         }
 
         [Fact]

@@ -91,7 +91,7 @@ namespace Evletro.AugmentedReality.Views
                 model.ScreenX = 0.5 + relative / horizontal;
                 if (orientation == ViewOrientation.Clockwise180Degrees)
                     model.ScreenX = 1 - model.ScreenX;
-                model.ScreenY = 0.5 + tilt / vertical;
+                model.ScreenY = 0.5 + (orientation == ViewOrientation.Clockwise180Degrees ? -tilt : tilt) / vertical;
                 model.IsVisible = Math.Abs(relative) <= horizontal / 2 && Math.Abs(tilt) <= vertical / 2;
                 item.Value.IsVisible = model.IsVisible;
                 item.Value.Text = $"{model.Odv.Name} ({Math.Round(model.Distance)} m)";
