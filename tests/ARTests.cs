@@ -230,7 +230,7 @@ namespace FrontEnd.Tests
         }
 
         [Fact]
-        public void TheServerDownLeavesTheViewEmpty()
+        public void TheServerDownLeavesTheViewEmptyUntilItAnswersAgain()
         {
             using var phone = new Phone(server: false);
             DeviceHost.Fix(51.45143, 7.01335);
@@ -239,6 +239,14 @@ namespace FrontEnd.Tests
             Assert.Empty(phone.ARView.ViewModels);
             DeviceHost.Fix(51.45260, 7.01335);
             Phone.WaitFor(() => Screen.Texts(phone.Page.Content).Contains("51.4526°, 7.01335°"), "the next position");
+            System.Threading.Thread.Sleep(300);
+            DeviceHost.Fix(51.45143, 7.01335);
+            Phone.WaitFor(() => Screen.Texts(phone.Page.Content).Contains("51.45143°, 7.01335°"), "the third position");
+            System.Threading.Thread.Sleep(300);
+
+            using var efa = new EfaServer.Server(new System.Uri(Com.Evletro.Common.Util.AppConfig.Instance.EfaBaseUrl).Port);
+            DeviceHost.Fix(51.45260, 7.01335);
+            Phone.WaitFor(() => phone.ARView.ViewModels.Count == 3, "the points once the server is back");
         }
     }
 }

@@ -340,6 +340,10 @@ namespace Evletro.AugmentedReality.PageControllers
 
         public void OnAborted(HttpRequest request)
         {
+            if (request == _coordRequest)
+            {
+                _stopRadiusArray = null;
+            }
         }
 
         public void OnContentUpdate(HttpRequest request, object newParsedObject)
