@@ -41,12 +41,14 @@ namespace FrontEnd.Tests
             DeviceHost.Fix(51.45147, 7.01335);
             Phone.WaitFor(() => Screen.Texts(phone.Page.Content).Contains("51.45147°, 7.01335°"), "the position 5 m on");
             Assert.Single(Radii(phone));
+            DeviceHost.Fix(51.45155, 7.01335);
+            Phone.WaitFor(() => Radii(phone).Length == 2, "a request 13 m from the first, 9 m from the last fix");
 
             DeviceHost.Fix(51.45260, 7.01335);
             Phone.WaitFor(() => Names(phone).Contains("Essen Hirschlandplatz"), "the points 130 m on");
             Assert.Equal(new[] { "Essen Hbf", "Essen Hirschlandplatz", "metropolradruhr Essen Hbf" }, Names(phone));
             Assert.Same(hbf, phone.ARView.ViewModels.Single(m => m.Odv.Name == "Essen Hbf"));
-            Assert.Equal(new[] { "250", "250" }, Radii(phone));
+            Assert.Equal(new[] { "250", "250", "250" }, Radii(phone));
         }
 
         [Fact]

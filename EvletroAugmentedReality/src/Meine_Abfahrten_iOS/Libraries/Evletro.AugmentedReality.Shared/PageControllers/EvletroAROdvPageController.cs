@@ -77,9 +77,9 @@ namespace Evletro.AugmentedReality.PageControllers
 
             _arView.Location = e;
             var dist = e.GetDistanceTo(_lastPosition);
-            _lastPosition = e;
             if (dist > THRESHOLD_DISTANCE || dist < 0)
             {
+                _lastPosition = e;
                 StartCoordRequest(new Point(e.Longitude, e.Latitude));
             }
         }
