@@ -82,11 +82,11 @@ namespace FrontEnd.Tests
             var artificial = Screen.Trip(Screen.Ticket("4erTicket", 10.6, "B"), Screen.Ticket("Kurzstrecke", 1.9, "K", TicketingCustomizer.ARTIFICIAL_SINGLE_TICKET_KEY));
             var unnamed = Screen.Trip(Screen.Ticket(null, 1.9, "K"), Screen.Ticket("EinzelTicket", 2.9, "A"));
 
-            Assert.Equal("A 2,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(trip, null))[0]);
-            Assert.Equal("K 1,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(artificial, null))[0]);
-            Assert.Equal("A 2,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(unnamed, null))[0]);
+            Assert.Equal("A / EinzelTicket 2,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(trip, null))[0]);
+            Assert.Equal("K / Kurzstrecke 1,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(artificial, null))[0]);
+            Assert.Equal("A / EinzelTicket 2,90 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(unnamed, null))[0]);
             Screen.Configure(singleTicket: "Gibt es nicht");
-            Assert.Equal("B 10,60 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(trip, null))[0]);
+            Assert.Equal("B / 4erTicket 10,60 €", Screen.Texts(customizer.GetTicketInfoForTripDetailOverview(trip, null))[0]);
             Screen.Configure(singleTicket: null);
             var info = customizer.GetTicketInfoForTripDetailOverview(Screen.Trip(Screen.Ticket("EinzelTicket", 2.9, null)), null);
             Assert.Equal(new[] { "3 / EinzelTicket 2,90 €", "Tippen für weitere Ticketinformationen" }, Screen.Texts(info));

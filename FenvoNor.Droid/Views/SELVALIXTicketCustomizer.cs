@@ -171,7 +171,7 @@ namespace FenvoNor.Views
             return new FormattedString
             {
                 Spans = {
-                    new Span{Text = ticketToDisplay.Category != null ? ticketToDisplay.Category : ticketToDisplay.Units + " / " +  ticketToDisplay.Name, ForegroundColor=Color.Gray, Style = Application.Current.Resources["LabelSmallStyle"] as Style},
+                    new Span{Text = (ticketToDisplay.Category != null ? ticketToDisplay.Category : ticketToDisplay.Units) + " / " +  ticketToDisplay.Name, ForegroundColor=Color.Gray, Style = Application.Current.Resources["LabelSmallStyle"] as Style},
                     new Span{Text = " " + ticketToDisplay.FormattedFare, Style = Application.Current.Resources["LabelMediumStyle"] as Style}
             }
             };
