@@ -188,7 +188,7 @@ static class Program
             : new[] { view }.Concat(view is Layout layout ? layout.LogicalChildren.SelectMany(Descendants) : Enumerable.Empty<View>());
 
     static IEnumerable<string> Texts(View view) => Descendants(view).Select(v => v switch {
-        Label label => label.Text,
+        Label label => label.FormattedText?.ToString() ?? label.Text,
         Image image => (image.Source as FileImageSource)?.File,
         _ => null,
     }).Where(t => !string.IsNullOrEmpty(t));

@@ -20,7 +20,7 @@ namespace FrontEnd.Tests
             => new[] { view }.Concat(view is Layout layout ? layout.LogicalChildren.SelectMany(Views) : Enumerable.Empty<View>());
 
         public static List<string> Texts(View view)
-            => Views(view).Where(v => v.IsVisible).OfType<Label>().Select(l => l.Text).Where(t => !string.IsNullOrEmpty(t)).ToList();
+            => Views(view).Where(v => v.IsVisible).OfType<Label>().Select(l => l.FormattedText?.ToString() ?? l.Text).Where(t => !string.IsNullOrEmpty(t)).ToList();
 
         public static Ticket Ticket(string name, double fare = 2.9, string category = "A", string key = null, string network = "VRR")
             => new Ticket { Name = name, Fare = fare, Category = category, Units = "3", Key = key ?? name, TrafficNetworkId = network };

@@ -162,7 +162,7 @@ namespace FenvoNor.Views
                 Command = ticketButtonClickedCommand
             };
             ticketLayout.GestureRecognizers.Add(ticketInfoGestureRecognizer);
-            ticketLayout.SetAutomationProperties("TicketInfo.View", description.Text + ". " + descriptionText.Text);
+            ticketLayout.SetAutomationProperties("TicketInfo.View", (description.FormattedText?.ToString() ?? description.Text) + ". " + descriptionText.Text);
 
             return ticketLayout;
         }

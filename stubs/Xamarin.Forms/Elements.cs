@@ -138,7 +138,7 @@ namespace Xamarin.Forms
 
         public string Text
         {
-            get => formattedText?.ToString() ?? text;
+            get => text;
             set { text = value; formattedText = null; }
         }
 
